@@ -1,0 +1,29 @@
+namespace appFindinExcel
+{
+    /// <summary>
+    /// One matching cell found by a keyword search.
+    /// </summary>
+    public class ClsKeywordCell
+    {
+        /// <summary>
+        /// 行
+        /// </summary>
+        public int Row;
+        /// <summary>
+        /// 列
+        /// </summary>
+        public int Colum;
+        /// <summary>
+        /// 值
+        /// </summary>
+        public string Value;
+        /// <summary>
+        /// 格式化字符串值，去除空白字符
+        /// </summary>
+        public string FormatStringValue;
+        /// <summary>
+        /// 匹配到的次数
+        /// </summary>
+        public int FindedCount;
+    }
+}
