@@ -38,9 +38,10 @@ namespace appFindinExcel.Tests
         public void ChooseButtonsPutThePickedFileInTheirPathBoxes()
         {
             Assert.Equal("小林Excel多关键字查找程序V2.0", form.Text);
-            // Mono 的文件对话框从上次的文件夹打开，该文件夹已删除时会出错，所以文件直接放在临时文件夹中
-            string keyword = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
-            string find = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xls");
+            // Mono 的文件对话框从上次的文件夹打开：该文件夹须一直存在（已删除时会出错），且不含命名管道（列出时会卡住）
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "appFindinExcel.Tests")).FullName;
+            string keyword = Path.Combine(folder, "keywords.xlsx");
+            string find = Path.Combine(folder, "find.xls");
             File.WriteAllText(keyword, "");
             File.WriteAllText(find, "");
             try
