@@ -31,15 +31,14 @@ namespace appFindinExcel
                 return null;
             }
 
-            string fileExt = Path.GetExtension(path);                                   // 文件后缀名称
+            string fileExt = Path.GetExtension(path).ToLower();                         // 文件后缀名称
             IWorkbook wb = null;                                                        // 返回工作区状态
+            FileStream stream = null;
 
             try
             {
-                FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read);
+                stream = new FileStream(path, FileMode.Open, FileAccess.Read);
 
-                // The extension match is case-sensitive, so ".XLS" or ".Xlsx" falls to the
-                // unsupported branch.
                 if (fileExt.Equals(".xls"))
                 {
                     wb = new HSSFWorkbook(stream);
@@ -60,8 +59,12 @@ namespace appFindinExcel
             }
             catch (Exception)
             {
-                // Any failure while opening or parsing lands here and null is returned, whatever
-                // the cause.
+                // Any failure while opening or parsing lands here: the stream is closed and null is
+                // returned, whatever the cause.
+                if (stream != null)
+                {
+                    stream.Close();
+                }
                 MessageBox.Show("打开Excel文件时产生错误，请检查该文件是否在其他地方被占用！");
             }
 

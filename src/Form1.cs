@@ -74,12 +74,12 @@ namespace appFindinExcel
         }
         private void ReadKeyWordFromExcel(int intsheet = 0, int intStartRow = 0, int intEndRow = 9, int intStartColum = 0, int intEndColum = 0)//数据读取只试用横排数据
         {
+            KeywordList = new List<ClsKeywordCell>();
             KeywordWorkbook = ClsExcel.InitializeWorkbook(KeywordPath);
             if (KeywordWorkbook == null)
             {
                 return;
             }
-            KeywordList = new List<ClsKeywordCell>();
             ISheet sheet = KeywordWorkbook.GetSheetAt(intsheet);
 
             for (int i = intStartRow; i <= intEndRow; i++)
@@ -215,9 +215,9 @@ namespace appFindinExcel
                         {
                             if (!IsMoHuChaXun)
                             {
-                                // An empty keyword always matches here, because IndexOf("")
-                                // returns 0.
-                                if (tempFindString.IndexOf(KeywordList[k].FormatStringValue)>=0)
+                                // An empty keyword never matches, as in fuzzy mode, although
+                                // IndexOf("") returns 0.
+                                if (KeywordList[k].FormatStringValue != "" && tempFindString.IndexOf(KeywordList[k].FormatStringValue)>=0)
                                 {//找到关键词
                                     // Counts matching cells, not occurrences. A keyword found in
                                     // two searched columns of one row is counted twice and written

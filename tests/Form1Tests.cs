@@ -62,9 +62,10 @@ namespace appFindinExcel.Tests
         [Theory]
         [InlineData(".xlsx")]
         [InlineData(".xls")]
+        [InlineData(".XLSX")]
         public void ExactSearchWritesEveryMatchedKeywordIntoTheRowAfterTheTickedNormalisations(string ext)
         {
-            string keyword = Workbook("keywords" + ext, 0, "apple", "Pear", "\"Ba-na_na \"");
+            string keyword = Workbook("keywords" + ext, 0, "apple", "Pear", "\"Ba-na_na \"", "--");
             string find = Workbook("find" + ext, 1, "I like APPLE and pear", "banana split", "cherry");
             Box("txtKeywordPath").Text = keyword;
             Box("txtFindPath").Text = find;
