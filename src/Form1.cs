@@ -349,10 +349,10 @@ namespace appFindinExcel
 
             if (chkRewriteKeyWord.Checked)
             {
-                int Reyeswordsheet = int.Parse(txtRewriteKeyWordSheet.Text.Trim()) - 1;
-                int ReyeswordStartRow = int.Parse(txtRewriteKeyWordStartRow.Text.Trim()) - 1;
-                int ReyeswordStartColum = int.Parse(txtRewriteKeyWordStartColum.Text.Trim()) - 1;
-                WriteKeyWordResult(Reyeswordsheet, ReyeswordStartRow, ReyeswordStartColum);
+                int rewritesheet = int.Parse(txtRewriteKeyWordSheet.Text.Trim()) - 1;
+                int rewriteStartRow = int.Parse(txtRewriteKeyWordStartRow.Text.Trim()) - 1;
+                int rewriteStartColum = int.Parse(txtRewriteKeyWordStartColum.Text.Trim()) - 1;
+                WriteKeyWordResult(rewritesheet, rewriteStartRow, rewriteStartColum);
             }
             MessageBox.Show("操作已完成！");
 
