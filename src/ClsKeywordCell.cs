@@ -1,7 +1,7 @@
 namespace appFindinExcel
 {
     /// <summary>
-    /// One matching cell found by a keyword search.
+    /// One keyword read from a cell of the keyword workbook, with the number of cells it matched.
     /// </summary>
     public class ClsKeywordCell
     {
